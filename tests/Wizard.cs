@@ -1,0 +1,79 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace H_Animator.Tests
+{
+    /// <summary>
+    /// Each test gets a fresh database built from H_Animator_Database.sql in a temp folder, and a
+    /// shown Main window so that clicks and data bindings behave as they do for a user.
+    /// </summary>
+    public abstract class Wizard : IDisposable
+    {
+        protected readonly string Folder = Path.Combine(Path.GetTempPath(), "hanim-" + Guid.NewGuid().ToString("N"));
+        protected Main main;
+
+        protected Wizard()
+        {
+            Directory.CreateDirectory(Folder);
+            Sql(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "H_Animator_Database.sql"));
+            AppDomain.CurrentDomain.SetData("DataDirectory", Folder);
+        }
+
+        /// <summary>Runs a script, or one statement, on the test database with sqlite3.</summary>
+        protected void Sql(string scriptOrStatement)
+        {
+            string arg = File.Exists(scriptOrStatement) ? ".read '" + scriptOrStatement + "'" : scriptOrStatement;
+            var info = new ProcessStartInfo("sqlite3") { UseShellExecute = false, RedirectStandardError = true };
+            info.Arguments = "\"" + Path.Combine(Folder, "H_Animator_Database.db") + "\" \"" + arg.Replace("\"", "\\\"") + "\"";
+            using (Process process = Process.Start(info))
+            {
+                string error = process.StandardError.ReadToEnd();
+                process.WaitForExit();
+                Assert.True(process.ExitCode == 0, error);
+            }
+        }
+
+        /// <summary>Opens the window and goes to a step as a panel does: WhichIsNext, then removePanel.</summary>
+        protected void Open(string author, string step = null)
+        {
+            main = new Main();
+            main.Show();
+            main.Author = author;
+            if (step != null) Go(step);
+        }
+
+        protected void Go(string step)
+        {
+            main.WhichIsNext = step;
+            main.removePanel();
+            Application.DoEvents();
+        }
+
+        protected T Find<T>(string name) where T : Control
+        {
+            return (T)main.Controls.Find(name, true).Single();
+        }
+
+        protected Control Panel { get { return Find<SplitContainer>("verSplit").Panel1.Controls[0]; } }
+
+        protected string Help { get { return Find<Label>("helpLabel").Text; } }
+
+        protected void Click(string button)
+        {
+            Find<Button>(button).PerformClick();
+            Application.DoEvents();
+        }
+
+        public void Dispose()
+        {
+            if (main != null) main.Dispose();
+            try { Directory.Delete(Folder, true); } catch (IOException) { }
+        }
+    }
+}
