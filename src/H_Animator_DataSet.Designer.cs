@@ -584,6 +584,12 @@ namespace H_Animator {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AuthorRow FindByNickname(string Nickname) {
+                return ((AuthorRow)(this.Rows.Find(new object[] {
+                            Nickname})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }

@@ -25,17 +25,19 @@ namespace H_Animator.Tests
             AppDomain.CurrentDomain.SetData("DataDirectory", Folder);
         }
 
-        /// <summary>Runs a script, or one statement, on the test database with sqlite3.</summary>
-        protected void Sql(string scriptOrStatement)
+        /// <summary>Runs a script, or statements, on the test database with sqlite3; returns what it prints.</summary>
+        protected string Sql(string scriptOrStatement)
         {
             string arg = File.Exists(scriptOrStatement) ? ".read '" + scriptOrStatement + "'" : scriptOrStatement;
-            var info = new ProcessStartInfo("sqlite3") { UseShellExecute = false, RedirectStandardError = true };
+            var info = new ProcessStartInfo("sqlite3") { UseShellExecute = false, RedirectStandardError = true, RedirectStandardOutput = true };
             info.Arguments = "\"" + Path.Combine(Folder, "H_Animator_Database.db") + "\" \"" + arg.Replace("\"", "\\\"") + "\"";
             using (Process process = Process.Start(info))
             {
+                string output = process.StandardOutput.ReadToEnd();
                 string error = process.StandardError.ReadToEnd();
                 process.WaitForExit();
                 Assert.True(process.ExitCode == 0, error);
+                return output.Trim();
             }
         }
 
