@@ -680,6 +680,12 @@ namespace H_Animator {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public HumanoidRow FindByName(string Name) {
+                return ((HumanoidRow)(this.Rows.Find(new object[] {
+                            Name})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
@@ -920,6 +926,12 @@ namespace H_Animator {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public JointRow FindByName(string Name) {
+                return ((JointRow)(this.Rows.Find(new object[] {
+                            Name})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
@@ -1045,6 +1057,12 @@ namespace H_Animator {
                 get {
                     return this.columnFile_Name;
                 }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SegmentTmpRow FindByName(string Name) {
+                return ((SegmentTmpRow)(this.Rows.Find(new object[] {
+                            Name})));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1420,6 +1438,11 @@ namespace H_Animator {
                 }
             }
 
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFile_NameNull() {
+                return this.IsNull(this.tableSegmentTmp.File_NameColumn);
+            }
+
         }
 
         /// <summary>
@@ -1553,6 +1576,11 @@ namespace H_Animator {
                 set {
                     this[this.tableJoint.ParentColumn] = value;
                 }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsParentNull() {
+                return this.IsNull(this.tableJoint.ParentColumn);
             }
 
         }
