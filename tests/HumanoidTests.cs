@@ -42,6 +42,7 @@ namespace H_Animator.Tests
         [Fact]
         public void NextCarriesTheChoiceToPosingAndBackReturnsToFunctionality()
         {
+            StoreHumanoidFile("sa");
             Boxes(false, true);
             DataGridView grid = Find<DataGridView>("humanoidDataGrid");
             grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "sa").Cells[0];

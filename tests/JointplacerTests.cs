@@ -55,7 +55,6 @@ namespace H_Animator.Tests
             Assert.Contains("<HAnimSegment DEF='hanim_skull' name='skull'>\n<Inline url='\"body.x3d\"'/>", x3d);
             Assert.True(File.Exists(Path.Combine(saved, "body.x3d")));
             Assert.Equal(x3d, File.ReadAllText(Path.Combine(meshes, "hero.x3d")));
-            Directory.Delete(saved, true);
         }
 
         [Fact]

@@ -50,6 +50,14 @@ namespace H_Animator.Tests
             if (step != null) Go(step);
         }
 
+        /// <summary>Writes Humanoids/name/name.x3d under the start-up folder.</summary>
+        protected void StoreHumanoidFile(string name)
+        {
+            string folder = Path.Combine(Application.StartupPath, "Humanoids", name);
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, name + ".x3d"), "<X3D><Scene>\n<HAnimHumanoid DEF='humanoid'/>\n</Scene></X3D>");
+        }
+
         protected void Go(string step)
         {
             main.WhichIsNext = step;
@@ -75,7 +83,11 @@ namespace H_Animator.Tests
         public void Dispose()
         {
             if (main != null) main.Dispose();
-            try { Directory.Delete(Folder, true); } catch (IOException) { }
+            // The test host's start-up folder gets the program's folders; they go with the test.
+            foreach (string folder in new[] { Folder, Path.Combine(Application.StartupPath, "Humanoids"),
+                Path.Combine(Application.StartupPath, "Pictures"), Path.Combine(Application.StartupPath, "Animations") })
+                if (Directory.Exists(folder))
+                    Directory.Delete(folder, true);
         }
     }
 }
