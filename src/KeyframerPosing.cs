@@ -274,7 +274,7 @@ namespace H_Animator
             this.pictureFlow.AutoScroll = true;
             this.pictureFlow.Dock = DockStyle.Fill;
             this.pictureFlow.Name = "pictureFlow";
-            this.pictureFlow.Size = new Size(500, 70);
+            this.pictureFlow.MinimumSize = new Size(0, 66);
             // 
             // backButton
             // 

@@ -215,14 +215,14 @@ namespace H_Animator
             this.pictureFlow.AutoScroll = true;
             this.pictureFlow.Dock = DockStyle.Fill;
             this.pictureFlow.Name = "pictureFlow";
-            this.pictureFlow.Size = new Size(500, 60);
+            this.pictureFlow.MinimumSize = new Size(0, 56);
             // 
             // timelinePanel
             // 
             this.timelinePanel.BackColor = SystemColors.ControlDark;
             this.timelinePanel.Dock = DockStyle.Fill;
             this.timelinePanel.Name = "timelinePanel";
-            this.timelinePanel.Size = new Size(500, 56);
+            this.timelinePanel.MinimumSize = new Size(0, 56);
             this.timelinePanel.MouseClick += new MouseEventHandler(this.timelinePanel_MouseClick);
             // 
             // secondsLabel
