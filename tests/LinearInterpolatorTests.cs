@@ -4,20 +4,11 @@ namespace H_Animator.Tests
 {
     public class LinearInterpolatorTests : Wizard
     {
-        private void Store(string name, string start, string end)
-        {
-            Sql("INSERT INTO Animation VALUES ('" + name + "', 'ann', 'greetings', 1, 1,"
-                + " '<TimeSensor DEF=''TS'' cycleInterval=''1'' loop=''false''/><OrientationInterpolator DEF=''OI0'' key=''0 1'' keyValue=''" + start + " " + end + "''/><PositionInterpolator DEF=''PI'' key=''0 1'' keyValue=''0 0 0 0 0 0''/>',"
-                + " '<ROUTE fromNode=''TS'' fromField=''fraction_changed'' toNode=''OI0'' toField=''set_fraction''/><ROUTE fromNode=''OI0'' fromField=''value_changed'' toNode=''hanim_l_elbow'' toField=''set_rotation''/>"
-                + "<ROUTE fromNode=''TS'' fromField=''fraction_changed'' toNode=''PI'' toField=''set_fraction''/><ROUTE fromNode=''PI'' fromField=''value_changed'' toNode=''humanoid'' toField=''set_translation''/>',"
-                + " 's.png', 'e.png', 0, 0, 0)");
-        }
-
         [Fact]
         public void ComposeJoinsStoredWordsWithATransitionAndSkipsUnknownOnes()
         {
-            Store("hello", "0 0 1 0", "1 0 0 1.5708");
-            Store("world", "0 1 0 0.5", "0 0 1 0");
+            StoreAnimation("hello", "0 0 1 0", "1 0 0 1.5708");
+            StoreAnimation("world", "0 1 0 0.5", "0 0 1 0");
             Sql("INSERT INTO Animation_Starts_With_Joint VALUES ('hello', 'l_elbow', 0, 0, 0, '0 0 1 0'), ('world', 'l_elbow', 0, 29, 0, '0 1 0 0.5'),"
                 + " ('world', 'r_elbow', 0, 0, 0, '0 0 1 0'), ('world', 'l_knee', 17, 0, 0, '1 0 0 0.3')");
             Sql("INSERT INTO Animation_Ends_With_Joint VALUES ('hello', 'l_elbow', 90, 0, 0, '1 0 0 1.5708'), ('hello', 'r_elbow', 0, 0, 0, '0 0 1 0'),"

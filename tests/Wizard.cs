@@ -58,6 +58,16 @@ namespace H_Animator.Tests
             File.WriteAllText(Path.Combine(folder, name + ".x3d"), "<X3D><Scene>\n<HAnimHumanoid DEF='humanoid'/>\n</Scene></X3D>");
         }
 
+        /// <summary>Stores a 1 second animation in DESIGN's form that turns l_elbow from one X3D angle to another.</summary>
+        protected void StoreAnimation(string name, string start, string end, string category = "greetings", string author = "bob", int isPrivate = 0, int nonCommercial = 0)
+        {
+            Sql("INSERT INTO Animation VALUES ('" + name + "', '" + author + "', '" + category + "', 1, 1,"
+                + " '<TimeSensor DEF=''TS'' cycleInterval=''1'' loop=''false''/><OrientationInterpolator DEF=''OI0'' key=''0 1'' keyValue=''" + start + " " + end + "''/><PositionInterpolator DEF=''PI'' key=''0 1'' keyValue=''0 0 0 0 0 0''/>',"
+                + " '<ROUTE fromNode=''TS'' fromField=''fraction_changed'' toNode=''OI0'' toField=''set_fraction''/><ROUTE fromNode=''OI0'' fromField=''value_changed'' toNode=''hanim_l_elbow'' toField=''set_rotation''/>"
+                + "<ROUTE fromNode=''TS'' fromField=''fraction_changed'' toNode=''PI'' toField=''set_fraction''/><ROUTE fromNode=''PI'' fromField=''value_changed'' toNode=''humanoid'' toField=''set_translation''/>',"
+                + " 'Animations/start.png', 'Animations/end.png', " + isPrivate + ", " + nonCommercial + ", 0)");
+        }
+
         protected void Go(string step)
         {
             main.WhichIsNext = step;
