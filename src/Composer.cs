@@ -33,9 +33,7 @@ namespace H_Animator
         {
             InitializeComponent();
             this.main = main;
-            main.HumanoidFile = Path.Combine(Application.StartupPath, "Humanoids", main.Humanoid, main.Humanoid + ".x3d");
-            main.HumanoidX3DCode = File.ReadAllText(main.HumanoidFile);
-            humanoid3Dpreview.loadURL(main.HumanoidFile, "");
+            KeyframerPosing.LoadHumanoid(main, humanoid3Dpreview);
 
             // The animations that the licence rule offers to this author.
             animationTableAdapter.FillByLicense(h_Animator_DataSet.Animation, main.Author, main.NonCommercial, main.ShareAlike);

@@ -21,9 +21,7 @@ namespace H_Animator
         {
             InitializeComponent();
             this.main = main;
-            main.HumanoidFile = Path.Combine(Application.StartupPath, "Humanoids", main.Humanoid, main.Humanoid + ".x3d");
-            main.HumanoidX3DCode = File.ReadAllText(main.HumanoidFile);
-            humanoid3Dpreview.loadURL(main.HumanoidFile, "");
+            KeyframerPosing.LoadHumanoid(main, humanoid3Dpreview);
         }
 
         private void viewButton_Click(object sender, EventArgs e)
