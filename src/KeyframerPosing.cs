@@ -158,15 +158,23 @@ namespace H_Animator
 
         private void nextButton_Click(object sender, EventArgs e)
         {
+            string refusal = Next();
+            if (refusal != null)
+                MessageBox.Show(refusal, "Warning!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        }
+
+        /// <summary>
+        /// Hands the postures of the pictures on to the timing step. Returns why not, or null.
+        /// </summary>
+        internal string Next()
+        {
             if (postures.Count == 0)
-            {
-                MessageBox.Show("Please, take at least one picture.", "Warning!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return;
-            }
+                return "Please, take at least one picture.";
             main.KeyframerPostures = postures.ToArray();
             main.KeyframerPictures = postures.Count;
             main.WhichIsNext = "KeyframerTiming";
             main.removePanel();
+            return null;
         }
 
         private void backButton_Click(object sender, EventArgs e)

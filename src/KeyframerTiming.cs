@@ -146,12 +146,19 @@ namespace H_Animator
 
         private void nextButton_Click(object sender, EventArgs e)
         {
+            string refusal = Next();
+            if (refusal != null)
+                MessageBox.Show(refusal, "Warning!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        }
+
+        /// <summary>
+        /// Hands the animation on to the save step. Returns why not, or null.
+        /// </summary>
+        internal string Next()
+        {
             List<KeyValuePair<double, int>> placed = Compose();
             if (placed == null)
-            {
-                MessageBox.Show("Please, place at least two pictures on the timeline.", "Warning!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return;
-            }
+                return "Please, place at least two pictures on the timeline.";
             main.KeyframerSeconds = (double)secondsField.Value;
             main.KeyframerStartImageURL = PicturePath(placed[0].Value);
             main.KeyframerEndImageURL = PicturePath(placed[placed.Count - 1].Value);
@@ -161,6 +168,7 @@ namespace H_Animator
             main.KeyframerX3DRoutings = routings;
             main.WhichIsNext = "AnimationSave";
             main.removePanel();
+            return null;
         }
 
         private void backButton_Click(object sender, EventArgs e)

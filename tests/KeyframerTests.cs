@@ -110,6 +110,18 @@ namespace H_Animator.Tests
         }
 
         [Fact]
+        public void NoPictureOrFewerThanTwoPlacedAreRefused()
+        {
+            Assert.NotNull(((KeyframerPosing)Panel).Next());
+            Assert.IsType<KeyframerPosing>(Panel);
+            Pose();
+            ((KeyframerTiming)Panel).Place(0, 0.5);
+            Assert.NotNull(((KeyframerTiming)Panel).Next());
+            Assert.IsType<KeyframerTiming>(Panel);
+            Assert.Null(main.KeyframerX3DDefinitions);
+        }
+
+        [Fact]
         public void AnEmptyOrTakenAnimationNameStoresNothing()
         {
             Sql("INSERT INTO Animation (Name, Author, Category) VALUES ('kf_wave', 'bob', 'greetings')");
