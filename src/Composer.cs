@@ -33,7 +33,7 @@ namespace H_Animator
         {
             InitializeComponent();
             this.main = main;
-            KeyframerPosing.LoadHumanoid(main, humanoid3Dpreview);
+            JointSegments.LoadHumanoid(main, humanoid3Dpreview);
 
             // The animations that the licence rule offers to this author.
             animationTableAdapter.FillByLicense(h_Animator_DataSet.Animation, main.Author, main.NonCommercial, main.ShareAlike);
@@ -90,10 +90,10 @@ namespace H_Animator
         }
 
         /// <summary>
-        /// The humanoid scene with the placed clips joined in time order: each clip lasts its
-        /// duration, and each transition the time from the end of a clip to the start of the next.
+        /// The placed clips joined in time order: each clip lasts its duration, and each
+        /// transition the time from the end of a clip to the start of the next.
         /// </summary>
-        internal string Scene()
+        private string Sequence()
         {
             List<object[]> clips = new List<object[]>();
             foreach (Control clip in timelinePanel.Controls)
@@ -109,14 +109,12 @@ namespace H_Animator
                 if (i > 0)
                     waiting[i - 1] = (double)clips[i][1] - (double)clips[i - 1][1] - durations[i - 1];
             }
-            return main.HumanoidX3DCode.Replace("</Scene>", new LinearInterpolator().Compose(words, durations, waiting) + "</Scene>");
+            return new LinearInterpolator().Compose(words, durations, waiting);
         }
 
         private void previewButton_Click(object sender, EventArgs e)
         {
-            string preview = Path.Combine(Path.GetDirectoryName(main.HumanoidFile), "composer.x3d");
-            File.WriteAllText(preview, Scene());
-            humanoid3Dpreview.loadURL(preview, "");
+            JointSegments.ShowScene(main, humanoid3Dpreview, "composer.x3d", Sequence());
         }
 
         private void saveButton_Click(object sender, EventArgs e)
@@ -129,7 +127,7 @@ namespace H_Animator
 
         internal void SaveScene(string file)
         {
-            File.WriteAllText(file, Scene());
+            File.WriteAllText(file, JointSegments.SceneWith(main, Sequence()));
         }
 
         private void backButton_Click(object sender, EventArgs e)

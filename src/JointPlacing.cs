@@ -70,9 +70,7 @@ namespace H_Animator
         {
             string marker = "<Transform DEF='marker' translation='" + MarkerPosition() + "' scale='" + MarkerScale() + "'>"
                 + "<Shape><Appearance><Material diffuseColor='1 0 0'/></Appearance><Sphere radius='0.02'/></Shape></Transform>\n";
-            string scene = Path.Combine(Path.GetDirectoryName(main.HumanoidFile), "placing.x3d");
-            File.WriteAllText(scene, main.HumanoidX3DCode.Replace("</Scene>", marker + nodes + "</Scene>"));
-            humanoid3Dpreview.loadURL(scene, "");
+            JointSegments.ShowScene(main, humanoid3Dpreview, "placing.x3d", marker + nodes);
         }
 
         private void positionField_ValueChanged(object sender, EventArgs e)

@@ -156,6 +156,38 @@ namespace H_Animator
                 + "</HAnimHumanoid>\n</Scene>\n</X3D>\n";
         }
 
+        /// <summary>
+        /// Loads the chosen humanoid's file, Humanoids/name/name.x3d under the start-up folder, in
+        /// the player, and keeps its file and text in main.
+        /// </summary>
+        internal static void LoadHumanoid(Main main, AxContact3D player)
+        {
+            main.HumanoidFile = Path.Combine(Application.StartupPath, "Humanoids", main.Humanoid, main.Humanoid + ".x3d");
+            main.HumanoidX3DCode = File.ReadAllText(main.HumanoidFile);
+            player.loadURL(main.HumanoidFile, "");
+        }
+
+        /// <summary>
+        /// The humanoid's text with further nodes inserted before the end of its scene.
+        /// </summary>
+        internal static string SceneWith(Main main, string nodes)
+        {
+            return main.HumanoidX3DCode.Replace("</Scene>", nodes + "</Scene>");
+        }
+
+        /// <summary>
+        /// Writes the humanoid with further nodes to a file beside the humanoid file, loads it in
+        /// the player and returns the scene.
+        /// </summary>
+        internal static string ShowScene(Main main, AxContact3D player, string file, string nodes)
+        {
+            string scene = SceneWith(main, nodes);
+            string path = Path.Combine(Path.GetDirectoryName(main.HumanoidFile), file);
+            File.WriteAllText(path, scene);
+            player.loadURL(path, "");
+            return scene;
+        }
+
         private static string JointsX3D(Main main, string parent)
         {
             string x3d = "";

@@ -37,21 +37,10 @@ namespace H_Animator
         {
             InitializeComponent();
             this.main = main;
-            LoadHumanoid(main, humanoid3Dpreview);
+            JointSegments.LoadHumanoid(main, humanoid3Dpreview);
             humanoid_Contains_JointTableAdapter.FillByHumanoid(h_Animator_DataSet.Humanoid_Contains_Joint, main.Humanoid);
             foreach (H_Animator_DataSet.Humanoid_Contains_JointRow joint in h_Animator_DataSet.Humanoid_Contains_Joint)
                 jointList.Items.Add(joint.Joint);
-        }
-
-        /// <summary>
-        /// Loads the chosen humanoid's file, Humanoids/name/name.x3d under the start-up folder, in
-        /// the player, and keeps its file and text in main.
-        /// </summary>
-        internal static void LoadHumanoid(Main main, AxContact3D player)
-        {
-            main.HumanoidFile = Path.Combine(Application.StartupPath, "Humanoids", main.Humanoid, main.Humanoid + ".x3d");
-            main.HumanoidX3DCode = File.ReadAllText(main.HumanoidFile);
-            player.loadURL(main.HumanoidFile, "");
         }
 
         /// <summary>
@@ -150,9 +139,7 @@ namespace H_Animator
         internal void LoadWorld(string world)
         {
             main.KeyframerWorld = world;
-            string scene = Path.Combine(Path.GetDirectoryName(main.HumanoidFile), "posing.x3d");
-            File.WriteAllText(scene, main.HumanoidX3DCode.Replace("</Scene>", "<Inline url='\"" + world + "\"'/>\n</Scene>"));
-            humanoid3Dpreview.loadURL(scene, "");
+            JointSegments.ShowScene(main, humanoid3Dpreview, "posing.x3d", "<Inline url='\"" + world + "\"'/>\n");
             posture.LoadPosture(humanoid3Dpreview);
         }
 

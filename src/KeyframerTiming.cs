@@ -13,8 +13,10 @@ namespace H_Animator
         private Main main;
         private Posture[] postures;
         private int selectedPicture = -1;
+        private const string TooFewPlaced = "Please, place at least two pictures on the timeline.";
         private string definitions;
         private string routings;
+        private int ois;
         private TableLayoutPanel mainTable;
         private AxContact3D humanoid3Dpreview;
         private FlowLayoutPanel pictureFlow;
@@ -125,7 +127,7 @@ namespace H_Animator
             definitions += "<PositionInterpolator DEF='PI' key='" + keys + "' keyValue='" + positions + "'/>\n";
             routings += "<ROUTE fromNode='TS' fromField='fraction_changed' toNode='PI' toField='set_fraction'/>\n"
                 + "<ROUTE fromNode='PI' fromField='value_changed' toNode='humanoid' toField='set_translation'/>\n";
-            main.KeyframerOIs = joints.Count;
+            ois = joints.Count;
             return placed;
         }
 
@@ -133,15 +135,13 @@ namespace H_Animator
         {
             if (Compose() == null)
             {
-                MessageBox.Show("Please, place at least two pictures on the timeline.", "Warning!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(TooFewPlaced, "Warning!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             // A looping sensor starts TS once, as the Composer's scenes do.
             string world = main.KeyframerWorld == null ? "" : "<Inline url='\"" + main.KeyframerWorld + "\"'/>\n";
-            string scene = Path.Combine(Path.GetDirectoryName(main.HumanoidFile), "timing.x3d");
-            File.WriteAllText(scene, main.HumanoidX3DCode.Replace("</Scene>", world + definitions + "<TimeSensor DEF='start' cycleInterval='0.3' loop='true'/>\n" + routings
-                + "<ROUTE fromNode='start' fromField='cycleTime' toNode='start' toField='stopTime'/>\n<ROUTE fromNode='start' fromField='cycleTime' toNode='TS' toField='startTime'/>\n</Scene>"));
-            humanoid3Dpreview.loadURL(scene, "");
+            JointSegments.ShowScene(main, humanoid3Dpreview, "timing.x3d", world + definitions + "<TimeSensor DEF='start' cycleInterval='0.3' loop='true'/>\n" + routings
+                + "<ROUTE fromNode='start' fromField='cycleTime' toNode='start' toField='stopTime'/>\n<ROUTE fromNode='start' fromField='cycleTime' toNode='TS' toField='startTime'/>\n");
         }
 
         private void nextButton_Click(object sender, EventArgs e)
@@ -158,7 +158,8 @@ namespace H_Animator
         {
             List<KeyValuePair<double, int>> placed = Compose();
             if (placed == null)
-                return "Please, place at least two pictures on the timeline.";
+                return TooFewPlaced;
+            main.KeyframerOIs = ois;
             main.KeyframerSeconds = (double)secondsField.Value;
             main.KeyframerStartImageURL = PicturePath(placed[0].Value);
             main.KeyframerEndImageURL = PicturePath(placed[placed.Count - 1].Value);

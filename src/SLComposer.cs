@@ -21,17 +21,14 @@ namespace H_Animator
         {
             InitializeComponent();
             this.main = main;
-            KeyframerPosing.LoadHumanoid(main, humanoid3Dpreview);
+            JointSegments.LoadHumanoid(main, humanoid3Dpreview);
         }
 
         private void viewButton_Click(object sender, EventArgs e)
         {
             // The animations of the sentence's words are joined in order; unknown words are skipped.
             string[] words = sentenceBox.Text.Split(new char[] { ' ', '\t', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
-            scene = main.HumanoidX3DCode.Replace("</Scene>", new LinearInterpolator().Compose(words) + "</Scene>");
-            string preview = Path.Combine(Path.GetDirectoryName(main.HumanoidFile), "slcomposer.x3d");
-            File.WriteAllText(preview, scene);
-            humanoid3Dpreview.loadURL(preview, "");
+            scene = JointSegments.ShowScene(main, humanoid3Dpreview, "slcomposer.x3d", new LinearInterpolator().Compose(words));
             saveButton.Enabled = true;
         }
 
