@@ -73,10 +73,10 @@ namespace H_Animator
         internal void Place(double instant)
         {
             AnimationPanel clip = animationController.Clone();
+            timelinePanel.Controls.Add(clip);
             clip.Size = new Size((int)((double)durationField.Value * PixelsPerSecond), timelinePanel.Height);
             clip.Left = (int)(instant * PixelsPerSecond) - scrolled;
             clip.Tag = new object[] { animationController.Tag, instant, (double)durationField.Value };
-            timelinePanel.Controls.Add(clip);
         }
 
         private void arrowButton_Click(object sender, EventArgs e)

@@ -68,6 +68,8 @@ namespace H_Animator.Tests
         public void TwoPlacedClipsComposeInTimeOrderWithTheirDurationsAndGap()
         {
             PlaceTwo();
+            Control timeline = Find<Panel>("timelinePanel"), a4 = timeline.Controls[0];
+            Assert.Equal(new Rectangle(180, 0, 90, timeline.Height), a4.Bounds);
             Click("previewButton");
 
             string scene = Played();
