@@ -87,6 +87,11 @@ namespace H_Animator
 
         private void nextButton_Click(object sender, EventArgs e)
         {
+            // With no row listed there is no choice to carry on, so the page stays.
+            if (humanoidDataGrid.CurrentRow == null)
+            {
+                return;
+            }
             // Cells 0 and 2 are the Name and LOA columns in the grid's column order; reordering
             // the columns changes what is read here.
             main.Humanoid = (string)humanoidDataGrid.CurrentRow.Cells[0].Value;
@@ -149,6 +154,7 @@ namespace H_Animator
             }
             // The page address is opened through the shell as the file name.
             process.Start();
+            process.Dispose();
         }
 
 

@@ -113,7 +113,7 @@ namespace H_Animator
                     if (!joints.Contains(joint))
                         joints.Add(joint);
             }
-            definitions = "<TimeSensor DEF='TS' cycleInterval='" + (double)secondsField.Value + "' loop='false'/>\n";
+            definitions = "<TimeSensor DEF='TS' cycleInterval='" + ((double)secondsField.Value).ToString(CultureInfo.InvariantCulture) + "' loop='false'/>\n";
             routings = "";
             for (int c = 0; c < joints.Count; c++)
             {

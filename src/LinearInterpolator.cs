@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -105,9 +106,9 @@ namespace H_Animator {
                 original = hanimatorDataSet.Animation.FindByName(words[i]).Seconds;
                 def = def.Replace("TS", "TS_" + i);
                 // This only takes effect when the stored text holds the clip length written
-                // exactly as original formats to a string. Otherwise the clip keeps its stored
-                // length.
-                def = def.Replace("cycleInterval='" + original + "'", "cycleInterval='" + durations[i] + "'");
+                // exactly as original formats in the invariant culture. Otherwise the clip keeps
+                // its stored length.
+                def = def.Replace("cycleInterval='" + original.ToString(CultureInfo.InvariantCulture) + "'", "cycleInterval='" + durations[i].ToString(CultureInfo.InvariantCulture) + "'");
                 rot = rot.Replace("TS", "TS_" + i);
                 def = def.Replace("PI", "PI_" + i);
                 rot = rot.Replace("PI", "PI_" + i);
@@ -125,7 +126,7 @@ namespace H_Animator {
 
                     // The pause before clip i + 1 is the length of the transition sensor, so the
                     // blend to the next start pose takes waiting[i] seconds.
-                    definitions += "<TimeSensor DEF='TS_" + (i) + "-" + (i + 1) + "' cycleInterval='" + waiting[i] + "' loop='false' startTime='-1.000'/>\n";
+                    definitions += "<TimeSensor DEF='TS_" + (i) + "-" + (i + 1) + "' cycleInterval='" + waiting[i].ToString(CultureInfo.InvariantCulture) + "' loop='false' startTime='-1.000'/>\n";
                     intermediate_movement = CalculateIntermediateMovement(words[i], words[i + 1], (i) + "-" + (i + 1), i + 1);
                     definitions += intermediate_movement[0];
                     routings += intermediate_movement[1];

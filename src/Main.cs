@@ -129,7 +129,11 @@ namespace H_Animator
         {
             // AT LEAST ONE PANEL IS REMOVED. 
             for (int i = 0; i < verSplit.Panel1.Controls.Count; i++)
-                verSplit.Panel1.Controls.Remove(verSplit.Panel1.Controls[i]);
+            {
+                Control removed = verSplit.Panel1.Controls[i];
+                verSplit.Panel1.Controls.Remove(removed);
+                removed.Dispose();
+            }
 
             this.Refresh();
         }

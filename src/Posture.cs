@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using AxContact3DLib;
 
 namespace H_Animator
@@ -75,7 +76,7 @@ namespace H_Animator
                 x3dplayer.setNodeField("hanim_" + j.jointName, "rotation", j.x3dAngle);
             }
             // The position is written as space-separated text, e.g. 0, 1.5, 0 gives "0 1.5 0".
-            x3dplayer.setNodeField("humanoid", "translation", posX + " " + posY + " " + posZ);
+            x3dplayer.setNodeField("humanoid", "translation", GetX3DPosition());
         }
 
         public List<string> GetJoints()
@@ -133,7 +134,7 @@ namespace H_Animator
 
         public string GetX3DPosition()
         {
-            return posX + " " + posY + " " + posZ;
+            return string.Format(CultureInfo.InvariantCulture, "{0} {1} {2}", posX, posY, posZ);
         }
 
         public void SetPosition(decimal x, decimal y, decimal z)

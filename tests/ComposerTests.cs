@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -34,13 +35,13 @@ namespace H_Animator.Tests
             Find<ListBox>("animationList").SelectedItem = animation;
         }
 
-        /// <summary>a4 for 1.5 seconds at 3 s, then a1 at 0 s for its stored second.</summary>
+        /// <summary>a4 for 1.5 seconds at 3.5 s, then a1 at 0 s for its stored second.</summary>
         private void PlaceTwo()
         {
             Choose("ComposerHumanoid", false);
             Pick("faces", "a4");
             Find<NumericUpDown>("durationField").Value = 1.5M;
-            ((Composer)Panel).Place(3);
+            ((Composer)Panel).Place(3.5);
             Pick("moves", "a1");
             Assert.Equal(1, Find<NumericUpDown>("durationField").Value);
             ((Composer)Panel).Place(0);
@@ -67,14 +68,16 @@ namespace H_Animator.Tests
         [Fact]
         public void TwoPlacedClipsComposeInTimeOrderWithTheirDurationsAndGap()
         {
+            // X3D times take a point under a culture with a decimal comma too.
+            CultureInfo.CurrentCulture = new CultureInfo("it-IT");
             PlaceTwo();
             Control timeline = Find<Panel>("timelinePanel"), a4 = timeline.Controls[0];
-            Assert.Equal(new Rectangle(180, 0, 90, timeline.Height), a4.Bounds);
+            Assert.Equal(new Rectangle(210, 0, 90, timeline.Height), a4.Bounds);
             Click("previewButton");
 
             string scene = Played();
             int first = scene.IndexOf("<TimeSensor DEF='TS_0' cycleInterval='1' loop='false'/><OrientationInterpolator DEF='OI_0_0' key='0 1' keyValue='0 0 1 0 1 0 0 1'/>");
-            int gap = scene.IndexOf("<TimeSensor DEF='TS_0-1' cycleInterval='2' loop='false'");
+            int gap = scene.IndexOf("<TimeSensor DEF='TS_0-1' cycleInterval='2.5' loop='false'");
             int second = scene.IndexOf("<TimeSensor DEF='TS_1' cycleInterval='1.5' loop='false'/><OrientationInterpolator DEF='OI_1_0' key='0 1' keyValue='0 1 0 0.5 1 0 0 4'/>");
             Assert.True(0 < first && first < gap && gap < second, scene);
         }

@@ -59,6 +59,11 @@ namespace H_Animator.Tests
             Click("backButton");
             Assert.IsType<FunctionalityControl>(Panel);
             Assert.StartsWith("Please, select an H-Animator functionality.", Help);
+
+            Sql("DELETE FROM Humanoid");
+            Go("KeyframerHumanoid");
+            Click("nextButton");
+            Assert.Equal("KeyframerHumanoid", main.WhichIsNext);
         }
     }
 }

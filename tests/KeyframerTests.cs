@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -33,12 +34,13 @@ namespace H_Animator.Tests
             Click("nextButton");
         }
 
-        /// <summary>The two pictures at 0 and at the end of 2 seconds.</summary>
-        private void Time()
+        /// <summary>The two pictures at 0 and at the end of the seconds given.</summary>
+        private void Time(decimal seconds = 2)
         {
             Pose();
             ((KeyframerTiming)Panel).Place(1, 1);
             ((KeyframerTiming)Panel).Place(0, 0);
+            Find<NumericUpDown>("secondsField").Value = seconds;
             Click("nextButton");
         }
 
@@ -73,15 +75,18 @@ namespace H_Animator.Tests
         [Fact]
         public void TimingTwoPicturesComposesTheAnimation()
         {
-            Time();
+            // X3D numbers take a point under a culture with a decimal comma too.
+            CultureInfo.CurrentCulture = new CultureInfo("it-IT");
+            Find<NumericUpDown>("yPosition").Value = 0.15M;
+            Time(2.5M);
 
             Assert.IsType<Save>(Panel);
             Assert.Equal(2, main.KeyframerOIs);
-            Assert.Equal(2.0, main.KeyframerSeconds);
-            Assert.Equal("<TimeSensor DEF='TS' cycleInterval='2' loop='false'/>\n"
+            Assert.Equal(2.5, main.KeyframerSeconds);
+            Assert.Equal("<TimeSensor DEF='TS' cycleInterval='2.5' loop='false'/>\n"
                 + "<OrientationInterpolator DEF='OI0' key='0 1' keyValue='1 0 0 1.5708 1 0 0 1.5708'/>\n"
                 + "<OrientationInterpolator DEF='OI1' key='0 1' keyValue='0 0 1 0 0 -1 0 0.7854'/>\n"
-                + "<PositionInterpolator DEF='PI' key='0 1' keyValue='0 0 0 0 0 0'/>\n", main.KeyframerX3DDefinitions);
+                + "<PositionInterpolator DEF='PI' key='0 1' keyValue='0 0.15 0 0 0.15 0'/>\n", main.KeyframerX3DDefinitions);
             Assert.Contains("<ROUTE fromNode='OI1' fromField='value_changed' toNode='hanim_r_knee' toField='set_rotation'/>", main.KeyframerX3DRoutings);
             Assert.Same(main.KeyframerPostures[0], main.KeyframerStartPosture);
             Assert.Same(main.KeyframerPostures[1], main.KeyframerEndPosture);

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -93,6 +94,7 @@ namespace H_Animator.Tests
         public void Dispose()
         {
             if (main != null) main.Dispose();
+            CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
             // The test host's start-up folder gets the program's folders; they go with the test.
             foreach (string folder in new[] { Folder, Path.Combine(Application.StartupPath, "Humanoids"),
                 Path.Combine(Application.StartupPath, "Pictures"), Path.Combine(Application.StartupPath, "Animations") })
