@@ -49,7 +49,7 @@ namespace H_Animator
         {
             // Joint names are kept unique; adding an existing name overwrites its values instead
             // of adding a second entry.
-            bool flag = false;
+            bool found = false;
             foreach (JointRotation jr in jointCollection)
             {
                 if (jr.jointName.Equals(joint))
@@ -58,10 +58,10 @@ namespace H_Animator
                     jr.x = x;
                     jr.y = y;
                     jr.z = z;
-                    flag = true;
+                    found = true;
                 }
             }
-            if (!flag)
+            if (!found)
             {
                 jointCollection.Add(new JointRotation(joint, angle, x, y, z));
             }
