@@ -38,7 +38,7 @@ namespace H_Animator {
             // good_words is the index the next matched clip will take, and go_back is the word
             // index of the last matched clip, which is the start pose of the next transition.
             int good_words = 0, go_back = 0;
-            string[] intermediate_movement = new string[2];
+            string[] intermediate_movement;
             for (int i = 0; i < words.Length; i++) {
                 if(hanimatorDataSet.Animation.FindByName(words[i]) != null) {
                     def = hanimatorDataSet.Animation.FindByName(words[i]).X3D_Definitions;
@@ -83,8 +83,7 @@ namespace H_Animator {
                     go_back = i;
                 }
             }
-            string result = definitions + "\n\n" + routings;
-            return result;
+            return definitions + "\n\n" + routings;
         }
 
         /// <summary>
@@ -98,7 +97,7 @@ namespace H_Animator {
             string def, rot;
             int ois;
             double original;
-            string[] intermediate_movement = new string[2];
+            string[] intermediate_movement;
             for (int i = 0; i < words.Length; i++) {
                 def = hanimatorDataSet.Animation.FindByName(words[i]).X3D_Definitions;
                 rot = hanimatorDataSet.Animation.FindByName(words[i]).X3D_Routings;
@@ -137,8 +136,7 @@ namespace H_Animator {
                     routings += "<ROUTE fromField='triggerTime' fromNode='CL_" + (i) + "-" + (i + 1) + "_3' toField='startTime' toNode='TS_" + (i + 1) + "'/>\n";
                 }
             }
-            string result = definitions + "\n\n" + routings;
-            return result;
+            return definitions + "\n\n" + routings;
         }
 
         /// <summary>
@@ -147,7 +145,7 @@ namespace H_Animator {
         /// </summary>
         private string[] CalculateIntermediateMovement(string partenza, string destinazione, string pos, int goodWords) {
             int cont = 0;
-            string x3dDefintions = "";
+            string x3dDefinitions = "";
             string x3dRoutings = "";
 
             // Each call reloads these tables for just this pair of clips, so lookups below see
@@ -186,17 +184,14 @@ namespace H_Animator {
                 if(!final.Equals(start)) {
                     // With key '0 1', the joint rotates from the end pose of the previous clip to
                     // the start pose of the next over the transition sensor's cycle.
-                    x3dDefintions += "<OrientationInterpolator DEF='OI_" + (goodWords - 1) + "-" + (goodWords) + "_" + cont + "' key='0 1' keyValue='" + final + " " + start + "'/>\n";
+                    x3dDefinitions += "<OrientationInterpolator DEF='OI_" + (goodWords - 1) + "-" + (goodWords) + "_" + cont + "' key='0 1' keyValue='" + final + " " + start + "'/>\n";
                     x3dRoutings += "<ROUTE fromNode='TS_" + pos + "' fromField='fraction_changed' toNode='OI_" + pos + "_" + cont + "' toField='set_fraction'/>\n";
                     x3dRoutings += "<ROUTE fromNode='OI_" + pos + "_" + cont + "' fromField='value_changed' toNode='hanim_" + joint + "' toField='set_rotation'/>\n";
                     cont++;
                 }
             }
 
-            string[] result = new string[2];
-            result[0] = x3dDefintions;
-            result[1] = x3dRoutings;
-            return result;
+            return new string[] { x3dDefinitions, x3dRoutings };
         }
         #endregion
     }
